@@ -1,0 +1,141 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace ZaldaTix {
+	/// <summary>
+	/// Summary description for StComboBox.
+	/// </summary>
+	public class StComboBox : System.Windows.Forms.ComboBox, IStField, IStField_Updatable {
+
+        private System.ComponentModel.Container components;
+		protected eStField m_StField;
+        /// <summary>
+        /// True while items are loaded programmatically, suppressing Updated notices.
+        /// </summary>
+        protected bool m_IsDisplayUpdatting = true;
+
+        private StFieldUpdateDelegate m_Updated;
+        public event StFieldUpdateDelegate Updated {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add {
+                m_Updated = (StFieldUpdateDelegate)System.Delegate.Combine(m_Updated, value);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove {
+                m_Updated = (StFieldUpdateDelegate)System.Delegate.Remove(m_Updated, value);
+            }
+        }
+
+		#region コンストラクタ/デストラクタ
+		public StComboBox() {
+			// This call is required by the Windows.Forms Designer.
+			InitializeComponent();
+            // DropDownList limits input to listed items, so every selection maps to an
+            // StComboBoxItem.
+            DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+
+            // SelectionChangeCommitted fires on user selection, not when SelectedIndex is set in
+            // code.
+            SelectionChangeCommitted += new System.EventHandler(StComboBox_SelectionChangeCommitted);
+
+		}
+
+        private void StComboBox_SelectionChangeCommitted(object sender, System.EventArgs e) {
+            // Only user-committed selections are reported, and only after AddListAndSelect has
+            // finished loading; before the first load the flag starts true, so nothing is raised.
+            if (!m_IsDisplayUpdatting)
+                if (m_Updated != null)
+                    m_Updated(this, new EventArgsStUpdate(m_StField, StValue));
+        }
+
+		/// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+		protected override void Dispose( bool disposing ) {
+			if( disposing ) {
+				if (components != null) {
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+        #endregion
+
+        #region 補助メソッド
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent() {
+            components = new System.ComponentModel.Container();
+        }
+
+        #endregion
+
+        #region アクセサ
+
+        [System.ComponentModel.Browsable(false)]
+        public long StValue {
+            get{
+                // Returns 0 when nothing is selected, which cannot be told apart from an item
+                // whose value is 0.
+                long ret = 0;
+                if(Items != null) {
+                    if(0 <= this.SelectedIndex)
+                        ret = ((StComboBoxItem)Items[this.SelectedIndex]).Value;
+                }
+                return ret;
+            }
+        }
+
+        #endregion
+
+        #region パブリックメソッド
+
+        /// <summary>
+        /// リストを追加し、さらに指定した値(value)を持つ項目を選択する
+        /// リストへの追加は1つずつ行うとリストリフレッシュが発生し速度が低下するため、一度に追加する。
+        /// また、リスト追加中には代表値変更時に代表値変更通知を行わない
+        /// </summary>
+        /// <param name="arrayItem"></param>
+        /// <param name="value"></param>
+        public void AddListAndSelect(StComboBoxItem[] arrayItem, long value){
+            // Set before AddRange and SelectedIndex so these programmatic changes raise no Updated
+            // notice.
+            m_IsDisplayUpdatting = true;
+            // Items are appended, not replaced; calling twice leaves the earlier entries in the
+            // list.
+            Items.AddRange(arrayItem);
+
+            if (Items != null) {
+                // Stays -1 when no item has the value, which clears the selection.
+                int index =-1;
+                for(int i=0 ; i<Items.Count; i++){
+                    // The first matching item wins when values repeat.
+                    if(value == ((StComboBoxItem)Items[i]).Value){
+                        index = i;
+                        break;
+                    }
+                }
+                this.SelectedIndex = index;
+            }
+
+
+            // Notices resume only after the list and selection are in place.
+            m_IsDisplayUpdatting = false;
+        }
+        #endregion
+
+        #region IStField メンバ
+        public eStField StField {
+			get{
+				return m_StField;
+			}
+			set{
+				m_StField = value;
+			}
+		}
+
+		#endregion
+	}
+}
