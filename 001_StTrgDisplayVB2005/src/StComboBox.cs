@@ -1,4 +1,5 @@
 using Microsoft.VisualBasic;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -47,6 +48,24 @@ namespace StTrgDisplayVB2005
                 value = ((CStComboBoxItem<t>)this.Items[this.SelectedIndex]).Value;
             }
             return value;
+        }
+
+        /// <summary>
+        /// Selects the first item whose Value equals value, or clears the selection when none
+        /// does. Setting SelectedIndex in code raises no Changed.
+        /// </summary>
+        public void SetValue<t>(t value)
+        {
+            int index = -1;
+            for (int i = 0; i < this.Items.Count; i++)
+            {
+                if (EqualityComparer<t>.Default.Equals(((CStComboBoxItem<t>)this.Items[i]).Value, value))
+                {
+                    index = i;
+                    break;
+                }
+            }
+            this.SelectedIndex = index;
         }
 
         public void InitList<t>(CStComboBoxItem<t>[] aStItem, t value, bool forceDisabled = false)

@@ -86,6 +86,22 @@ namespace ZaldaTix {
                 }
                 return ret;
             }
+            set {
+                if( null != Items ) {
+                    int i = -1;
+                    for( int j = 0 ; j < Items.Count ; j++ ) {
+                        // The first entry with a matching value wins when values repeat.
+                        if( value == ((StComboBoxItem)Items[j]).Value ) {
+                            i = j;
+                            break;
+                        }
+                    }
+
+                    // Assigning -1 when no entry matches clears the selection instead of
+                    // keeping the previous one.
+                    SelectedIndex = i;	// Index を セット.
+                }
+            }
         }
 
         #endregion
