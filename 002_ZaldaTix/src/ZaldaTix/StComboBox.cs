@@ -123,18 +123,8 @@ namespace ZaldaTix {
             // list.
             Items.AddRange(arrayItem);
 
-            if (Items != null) {
-                // Stays -1 when no item has the value, which clears the selection.
-                int index =-1;
-                for(int i=0 ; i<Items.Count; i++){
-                    // The first matching item wins when values repeat.
-                    if(value == ((StComboBoxItem)Items[i]).Value){
-                        index = i;
-                        break;
-                    }
-                }
-                this.SelectedIndex = index;
-            }
+            // Selects the first item with the value, or clears the selection when none has it.
+            StValue = value;
 
 
             // Notices resume only after the list and selection are in place.
