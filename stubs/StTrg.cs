@@ -489,19 +489,28 @@ namespace SyleTec
             double[][] color = { GammaTable(hCamera, 4), GammaTable(hCamera, 2), GammaTable(hCamera, 1) };
             double[] gb = GammaTable(hCamera, 3);
             int bpp = BytesPerPixel(stPixelFormat), stride = Stride(width, stPixelFormat), size = stride * (int)height;
-            byte[] bgr = Copy(pbyteBGR, size);
-            for (int row = 0; row < (int)height; row++)
+            // One table for each byte of a pixel, made once for all 256 values.
+            byte[][] table = new byte[bpp][];
+            for (int c = 0; c < bpp; c++)
             {
-                for (int i = row * stride; i < row * stride + (int)width * bpp; i++)
+                table[c] = new byte[256];
+                for (int i = 0; i < 256; i++)
                 {
-                    int c = (i - row * stride) % bpp;
-                    double v = y[bgr[i]];
+                    double v = y[i];
                     if (bpp > 1 && c < 3)
                     {
                         int k = Clamp(v);
                         v = c == 1 ? (color[1][k] + gb[k]) / 2 : color[c][k];
                     }
-                    bgr[i] = Clamp(v);
+                    table[c][i] = Clamp(v);
+                }
+            }
+            byte[] bgr = Copy(pbyteBGR, size);
+            for (int row = 0; row < (int)height; row++)
+            {
+                for (int i = 0; i < (int)width * bpp; i++)
+                {
+                    bgr[row * stride + i] = table[i % bpp][bgr[row * stride + i]];
                 }
             }
             Marshal.Copy(bgr, 0, pbyteBGR, size);
