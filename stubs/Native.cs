@@ -26,6 +26,11 @@ namespace SyleTec
             return 0;
         }
 
+        public static uint timeEndPeriod(uint period)
+        {
+            return 0;
+        }
+
         /// <summary>
         /// Milliseconds since the system started; wraps at 2^32.
         /// </summary>

@@ -354,9 +354,7 @@ namespace SyleTec {
 							ushort divid = 0;
 
 							StTrg.GetFrameClock(hCamera, out ratio, out divid);
-							// v * divid is multiplied in uint and can wrap before the conversion
-							// to double.
-							triggerTiming_s = ((double)(v * divid) / (double)internalFrequency);
+							triggerTiming_s = ((double)v * divid / (double)internalFrequency);
 						}
 						else {
 							triggerTiming_s = ((double)v / (double)internalFrequency);

@@ -48,6 +48,14 @@ namespace SyleTec
 		}
 
 		/// <summary>
+		/// Ends the 1 ms timer resolution that the constructor asked for.
+		/// </summary>
+		~FramePerSec()
+		{
+			Native.timeEndPeriod(1);
+		}
+
+		/// <summary>
 		/// 画像を受け取ったタイミングで呼ぶことでフレームレートを算出するための
 		/// サンプルを取得する
 		/// </summary>

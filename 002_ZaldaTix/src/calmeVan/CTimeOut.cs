@@ -103,7 +103,7 @@ namespace calmeVan
                             out division);
                         // For example count 100, division 2 and divide 1000000 give 0.0002 s,
                         // printed as 200.0us.
-                        time = (Double)((count * division) / (Double)divide);
+                        time = (Double)count * division / (Double)divide;
                     }
                     else
                     {

@@ -36,6 +36,12 @@ namespace calmeVan
             SyleTec.Native.timeBeginPeriod(1);
         }
 
+        // Ends the 1 ms timer resolution that the constructor asked for.
+        ~FramePerSec()
+        {
+            SyleTec.Native.timeEndPeriod(1);
+        }
+
         private UInt32 GetTime()
         {
             UInt32 time;
