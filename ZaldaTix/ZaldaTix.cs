@@ -81,7 +81,7 @@ namespace ZaldaTix {
 		, Rotation
 		, YGammaMode
 		, YGamma
-        , TarnsferBitsPerPixel
+        , TransferBitsPerPixel
 		, RGammaMode
 		, RGamma
 		, GrGammaMode

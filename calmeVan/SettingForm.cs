@@ -1129,7 +1129,7 @@ namespace calmeVan
 			stComboBoxTransferBitsPerPixel.Location = new System.Drawing.Point(120, 6);
 			stComboBoxTransferBitsPerPixel.Name = "cmbTransferBitsPerPixel";
 			stComboBoxTransferBitsPerPixel.Size = new System.Drawing.Size(224, 20);
-			stComboBoxTransferBitsPerPixel.StField = ZaldaTix.eStField.TarnsferBitsPerPixel;
+			stComboBoxTransferBitsPerPixel.StField = ZaldaTix.eStField.TransferBitsPerPixel;
 			stComboBoxTransferBitsPerPixel.TabIndex = 3;
 
 			stComboBoxYGammaMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -2536,7 +2536,7 @@ namespace calmeVan
 				case ZaldaTix.eStField.YGamma:
 					m_objStCamera.GammaValue[0] = (UInt16)e.Value;
 					break;
-				case ZaldaTix.eStField.TarnsferBitsPerPixel:
+				case ZaldaTix.eStField.TransferBitsPerPixel:
 					m_objStCamera.TransferBitsPerPixel = (uint)e.Value;
 					break;
 				case ZaldaTix.eStField.RGammaMode:
@@ -3415,7 +3415,7 @@ namespace calmeVan
 						vi = m_objStCamera.GammaMode[0];
 						break;
 					}
-				case ZaldaTix.eStField.TarnsferBitsPerPixel: {
+				case ZaldaTix.eStField.TransferBitsPerPixel: {
 					uint EnableTransferBitsPerPixel = m_objStCamera.EnableTransferBitsPerPixel;
 
 					// EnableTransferBitsPerPixel is tested from the highest flag down. 0x4 offers

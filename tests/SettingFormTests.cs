@@ -282,7 +282,7 @@ namespace calmeVan.Tests
                 using (StCamera camera = Ui.Camera(enableTransferBitsPerPixel: c.Item1))
                 using (SettingForm form = Ui.Open(camera, "Other"))
                 {
-                    ZaldaTix.StComboBox bits = Ui.Find<ZaldaTix.StComboBox>(form, eStField.TarnsferBitsPerPixel);
+                    ZaldaTix.StComboBox bits = Ui.Find<ZaldaTix.StComboBox>(form, eStField.TransferBitsPerPixel);
                     Assert.Equal(c.Item2, bits.Items.Count);
                     Assert.Equal(c.Item3, bits.Enabled);
                 }
@@ -295,7 +295,7 @@ namespace calmeVan.Tests
                 Ui.Slide(Ui.Find<StTrackBar>(form, eStField.SharpnessCoring), 20);
                 Ui.Pick(Ui.Find<ZaldaTix.StComboBox>(form, eStField.Mirror), 3);
                 Ui.Pick(Ui.Find<ZaldaTix.StComboBox>(form, eStField.Rotation), 2);
-                Ui.Pick(Ui.Find<ZaldaTix.StComboBox>(form, eStField.TarnsferBitsPerPixel), 4);
+                Ui.Pick(Ui.Find<ZaldaTix.StComboBox>(form, eStField.TransferBitsPerPixel), 4);
 
                 Assert.Equal(2, camera.ColorInterpolationMode);
                 Assert.Equal(1, camera.SharpnessMode);
