@@ -221,8 +221,7 @@ namespace SyleTec {
 		public bool this[byte pinNo] {
 			get {
 				// pinNo is masked to 0–31 by the shift, so pin 32 tests the same bit as pin 0.
-				bool success = ((m_dwExistence & (1 << pinNo)) != 0);
-				return success;
+				return ((m_dwExistence & (1 << pinNo)) != 0);
 			}
 		}
 	}
@@ -326,14 +325,14 @@ namespace SyleTec {
 				// タイミングを取得する
 				StTrg.GetTriggerTiming(hCamera, triggerTimingType, out v);
 
-				bool needCalc = false;
+				bool inMicroseconds = false;
 
-				// When the camera reports function 27, the raw value is shown as microseconds.
-				// Otherwise it is turned into time using the internal clock.
-				StTrg.HasFunction(hCamera, 27, out needCalc);
+				// When the camera counts trigger timings in microseconds, the raw value is shown
+				// as such. Otherwise it is turned into time using the internal clock.
+				StTrg.HasFunction(hCamera, StTrg.FUNCTION_TRIGGER_TIMING_US, out inMicroseconds);
 				
 				string ret = "";
-				if (needCalc) {
+				if (inMicroseconds) {
                     ret = v.ToString() + "us";
                 }
                 else {
@@ -350,14 +349,14 @@ namespace SyleTec {
 
 						if (5 == triggerTimingType) {
 							// クロック分周設定を考慮して算出する
-							ushort ratio = 0;
-							ushort divid = 0;
+							ushort lineClocks = 0;
+							ushort division = 0;
 
-							StTrg.GetFrameClock(hCamera, out ratio, out divid);
-							triggerTiming_s = ((double)v * divid / (double)internalFrequency);
+							StTrg.GetFrameClock(hCamera, out lineClocks, out division);
+							triggerTiming_s = ((double)v * division / internalFrequency);
 						}
 						else {
-							triggerTiming_s = ((double)v / (double)internalFrequency);
+							triggerTiming_s = ((double)v / internalFrequency);
 						}
 					}
 

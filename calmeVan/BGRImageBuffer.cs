@@ -191,10 +191,11 @@ namespace calmeVan
             bool succeeded = false;
             if (bgrImageBuffer != null)
             {
-                // Flag 6 keeps the window's position and Z order and changes only its size to the
+                // The flags keep the window's position and Z order and change only its size to the
                 // image size.
                 Native.SetWindowPos(hWnd, IntPtr.Zero, 0,
-                    0, (Int32)width, (Int32)height, 6);
+                    0, (Int32)width, (Int32)height,
+                    (UInt32)(Native.WindowPosFlags.SWP_NOMOVE | Native.WindowPosFlags.SWP_NOZORDER));
                 IntPtr hDC = Native.GetDC(hWnd);
                 fixed (Byte* pBGRImageBuffer = &bgrImageBuffer[0])
                 {

@@ -85,29 +85,29 @@ namespace calmeVan
                 UInt32 count;
                 SyleTec.StTrg.GetTriggerTiming(hCamera, triggerTimingType, out count);
 
+                UInt32 clockMode;
                 UInt32 frequency;
-                UInt32 divide;
-                SyleTec.StTrg.GetClock(hCamera, out frequency, out divide);
+                SyleTec.StTrg.GetClock(hCamera, out clockMode, out frequency);
 
                 Double time = 0;
-                // A zero divider leaves time at 0, which prints as 0.0ns.
-                if (divide != 0)
+                // A zero frequency leaves time at 0, which prints as 0.0ns.
+                if (frequency != 0)
                 {
-                    // Type 5 is counted in frame-clock units, so the count is first scaled by the
+                    // TIT is counted in frame-clock units, so the count is first scaled by the
                     // frame clock division.
-                    if (5 == triggerTimingType)
+                    if ((UInt32)eTriggerTiming.TRIGGERTIMING_TIT == triggerTimingType)
                     {
-                        UInt16 width;
+                        UInt16 lineClocks;
                         UInt16 division;
-                        SyleTec.StTrg.GetFrameClock(hCamera, out width,
+                        SyleTec.StTrg.GetFrameClock(hCamera, out lineClocks,
                             out division);
-                        // For example count 100, division 2 and divide 1000000 give 0.0002 s,
+                        // For example count 100, division 2 and frequency 1000000 give 0.0002 s,
                         // printed as 200.0us.
-                        time = (Double)count * division / (Double)divide;
+                        time = (Double)count * division / frequency;
                     }
                     else
                     {
-                        time = (Double)count / (Double)divide;
+                        time = (Double)count / frequency;
                     }
                 }
 

@@ -3049,10 +3049,10 @@ namespace calmeVan
 					iSmallChange = 4;
 					iLargeChange = 20;
 					iValue = (int)m_objStCamera.AOIOffsetY;
-					// The window controls are enabled only when ScanMode is 8 or 256. In every
-					// other mode they still show the camera's value.
+					// The window controls are enabled only when ScanMode is AOI_NORMAL_ALIGNED (8) or
+					// 256. In every other mode they still show the camera's value.
 					switch (m_objStCamera.ScanMode) {
-					case 8:
+					case (UInt16)eScanMode.AOI_NORMAL_ALIGNED:
 					case 256:
 						break;
 					default:
@@ -3067,7 +3067,7 @@ namespace calmeVan
 					iLargeChange = 20;
 					iValue = (int)m_objStCamera.AOIHeight;
 					switch (m_objStCamera.ScanMode) {
-					case 8:
+					case (UInt16)eScanMode.AOI_NORMAL_ALIGNED:
 					case 256:
 						break;
 					default:
