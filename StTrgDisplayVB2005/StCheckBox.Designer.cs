@@ -2,7 +2,6 @@ using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace StTrgDisplayVB2005
@@ -41,10 +40,9 @@ namespace StTrgDisplayVB2005
         {
             if (this.m_Updatting == false)
             {
-                IChanged.ChangedEventHandler TmpEvent = this.Changed;
-                if (!ReferenceEquals(TmpEvent, null))
+                if (this.Changed != null)
                 {
-                    TmpEvent(RuntimeHelpers.GetObjectValue(sender), e);
+                    this.Changed(sender, e);
                 }
             }
         }

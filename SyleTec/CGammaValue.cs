@@ -41,14 +41,14 @@ namespace SyleTec {
 			// All four settings are read back first so that only the value changes, and the mode
 			// and contrasts are written back as they were.
 			set {
-				byte gammMode = 0;
+				byte gammaMode = 0;
 				ushort gammaValue = 0;
 				short gammaContrast = 0;
 				byte gammaRelativeContrast = 0;
 
 				// 現在値取得
 				StTrg.GetGammaModeEx(hCamera, gammaTarget,
-					out gammMode, out gammaValue, out gammaContrast,
+					out gammaMode, out gammaValue, out gammaContrast,
 					out gammaRelativeContrast, IntPtr.Zero);
 
 				// 値変更
@@ -56,7 +56,7 @@ namespace SyleTec {
 
 				// 設定
 				StTrg.SetGammaModeEx(hCamera, gammaTarget,
-					gammMode, gammaValue, gammaContrast,
+					gammaMode, gammaValue, gammaContrast,
 					gammaRelativeContrast, IntPtr.Zero);
 			}
 		}
@@ -100,22 +100,22 @@ namespace SyleTec {
 			// Same read-modify-write as for the value: only the mode is replaced before writing
 			// everything back.
 			set {
-				byte gammMode = 0;
+				byte gammaMode = 0;
 				ushort gammaValue = 0;
 				short gammaContrast = 0;
 				byte gammaRelativeContrast = 0;
 
 				// 現在値取得
 				StTrg.GetGammaModeEx(hCamera, gammaTarget,
-					out gammMode, out gammaValue, out gammaContrast,
+					out gammaMode, out gammaValue, out gammaContrast,
 					out gammaRelativeContrast, IntPtr.Zero);
 
 				// 値変更
-				gammMode = value;
+				gammaMode = value;
 
 				// 設定
 				StTrg.SetGammaModeEx(hCamera, gammaTarget,
-					gammMode, gammaValue, gammaContrast,
+					gammaMode, gammaValue, gammaContrast,
 					gammaRelativeContrast, IntPtr.Zero);
 			}
 		}

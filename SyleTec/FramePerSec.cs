@@ -194,8 +194,7 @@ namespace SyleTec
 		/// <returns>現在経過時間[ms]</returns>
 		private uint GetTime()
 		{
-			uint e = Native.timeGetTime();
-			return e;
+			return Native.timeGetTime();
 		}
 	}
 }

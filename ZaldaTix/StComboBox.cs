@@ -15,15 +15,7 @@ namespace ZaldaTix {
         /// </summary>
         protected bool m_IsDisplayUpdatting = true;
 
-        private StFieldUpdateDelegate m_Updated;
-        public event StFieldUpdateDelegate Updated {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add {
-                m_Updated = (StFieldUpdateDelegate)System.Delegate.Combine(m_Updated, value);
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove {
-                m_Updated = (StFieldUpdateDelegate)System.Delegate.Remove(m_Updated, value);
-            }
-        }
+        public event StFieldUpdateDelegate Updated;
 
 		#region コンストラクタ/デストラクタ
 		public StComboBox() {
@@ -43,8 +35,8 @@ namespace ZaldaTix {
             // Only user-committed selections are reported, and only after AddListAndSelect has
             // finished loading; before the first load the flag starts true, so nothing is raised.
             if (!m_IsDisplayUpdatting)
-                if (m_Updated != null)
-                    m_Updated(this, new EventArgsStUpdate(m_StField, StValue));
+                if (Updated != null)
+                    Updated(this, new EventArgsStUpdate(m_StField, StValue));
         }
 
 		/// <summary>

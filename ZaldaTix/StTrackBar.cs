@@ -15,15 +15,7 @@ namespace ZaldaTix {
         /// </summary>
         protected bool m_IsDisplayUpdatting = false;
 
-        private StFieldUpdateDelegate m_Updated;
-        public event StFieldUpdateDelegate Updated {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add {
-                m_Updated = (StFieldUpdateDelegate)System.Delegate.Combine(m_Updated, value);
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove {
-                m_Updated = (StFieldUpdateDelegate)System.Delegate.Remove(m_Updated, value);
-            }
-        }
+        public event StFieldUpdateDelegate Updated;
 
 		#region コンストラクタ/デストラクタ
 		public StTrackBar() {
@@ -36,8 +28,8 @@ namespace ZaldaTix {
 
         private void StTrackBar_Scroll(object sender, System.EventArgs e) {
             if (!m_IsDisplayUpdatting)
-                if (m_Updated != null)
-                    m_Updated(this, new EventArgsStUpdate(m_StField, Value));
+                if (Updated != null)
+                    Updated(this, new EventArgsStUpdate(m_StField, Value));
         }
 
 		/// <summary>

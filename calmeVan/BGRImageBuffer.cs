@@ -52,8 +52,7 @@ namespace calmeVan
         /// </summary>
         public UInt32 GetBuffSize()
         {
-            UInt32 buffSize;
-            buffSize = width * height;
+            UInt32 buffSize = width * height;
             switch (stPixelFormat)
             {
                 case 4:
@@ -93,9 +92,7 @@ namespace calmeVan
                 this.width = width;
                 this.height = height;
                 this.stPixelFormat = stPixelFormat;
-                UInt32 buffSize;
-                buffSize = GetBuffSize();
-                bgrImageBuffer = new Byte[buffSize];
+                bgrImageBuffer = new Byte[GetBuffSize()];
             }
         }
 

@@ -161,14 +161,14 @@ namespace calmeVan
             set
             {
                 Byte mode;
-                UInt16 value2;
+                UInt16 gammaValue;
                 Int16 offset;
                 Byte dataTableLoaded;
-                SyleTec.StTrg.GetGammaModeEx(hCamera, gammaTarget, out mode, out value2,
+                SyleTec.StTrg.GetGammaModeEx(hCamera, gammaTarget, out mode, out gammaValue,
                     out offset, out dataTableLoaded, IntPtr.Zero);
 
-                value2 = value;
-                SyleTec.StTrg.SetGammaModeEx(hCamera, gammaTarget, mode, value2,
+                gammaValue = value;
+                SyleTec.StTrg.SetGammaModeEx(hCamera, gammaTarget, mode, gammaValue,
                     offset, dataTableLoaded,
                     IntPtr.Zero);
             }
@@ -201,14 +201,14 @@ namespace calmeVan
             set
             {
                 Byte mode;
-                UInt16 value2;
+                UInt16 gammaValue;
                 Int16 offset;
                 Byte dataTableLoaded;
-                SyleTec.StTrg.GetGammaModeEx(hCamera, gammaTarget, out mode, out value2,
+                SyleTec.StTrg.GetGammaModeEx(hCamera, gammaTarget, out mode, out gammaValue,
                     out offset, out dataTableLoaded, IntPtr.Zero);
 
                 mode = value;
-                SyleTec.StTrg.SetGammaModeEx(hCamera, gammaTarget, mode, value2,
+                SyleTec.StTrg.SetGammaModeEx(hCamera, gammaTarget, mode, gammaValue,
                     offset, dataTableLoaded,
                     IntPtr.Zero);
             }

@@ -44,9 +44,7 @@ namespace calmeVan
 
         private UInt32 GetTime()
         {
-            UInt32 time;
-            time = SyleTec.Native.timeGetTime();
-            return time;
+            return SyleTec.Native.timeGetTime();
         }
 
         /// <summary>
@@ -70,8 +68,7 @@ namespace calmeVan
 
         private UInt32 GetFirstTimeIndex()
         {
-            UInt32 firstIndex;
-            firstIndex = 0;
+            UInt32 firstIndex = 0;
             if (isOverWritten)
             {
                 // After wrapping, the next slot to write holds the oldest stamp.
@@ -82,31 +79,28 @@ namespace calmeVan
 
         private UInt32 GetLatestTimeIndex()
         {
-            UInt32 LatestIndex;
-            LatestIndex = 0;
+            UInt32 latestIndex = 0;
             if (insertIndex != 0)
             {
-                LatestIndex = insertIndex - 1;
+                latestIndex = insertIndex - 1;
             }
             else
             {
                 if (isOverWritten)
                 {
-                    LatestIndex = needCount - 1;
+                    latestIndex = needCount - 1;
                 }
             }
-            return LatestIndex;
+            return latestIndex;
         }
 
 
         public double GetFPS()
         {
-            double fps;
             mutex.WaitOne();
             UInt32 firstIndex = GetFirstTimeIndex();
             UInt32 latestIndex = GetLatestTimeIndex();
-            UInt32 span;
-            span = 0;
+            UInt32 span = 0;
 
             if (firstIndex < latestIndex)
             {
@@ -123,34 +117,31 @@ namespace calmeVan
                 }
             }
 
-            UInt32 firstTime;
-            UInt32 latestTime;
-            firstTime = rcvTimeList[firstIndex];
-            latestTime = rcvTimeList[latestIndex];
+            UInt32 firstTime = rcvTimeList[firstIndex];
+            UInt32 latestTime = rcvTimeList[latestIndex];
             // Only the two stamps are read under the lock; the arithmetic below works on local
             // copies.
             mutex.ReleaseMutex();
-            fps = 0;
+            double fps = 0;
             if (span != 0)
             {
-                UInt32 wait;
-                wait = 0;
+                UInt32 elapsed = 0;
                 if (firstTime <= latestTime)
                 {
-                    wait = latestTime - firstTime;
+                    elapsed = latestTime - firstTime;
                 }
                 else
                 {
                     // timeGetTime wraps at 2^32 ms; for example first 0xFFFFFFF0 and latest 0x10
                     // give 15 + 17 = 32 ms.
-                    wait = UInt32.MaxValue - firstTime;
-                    wait += latestTime + 1;
+                    elapsed = UInt32.MaxValue - firstTime;
+                    elapsed += latestTime + 1;
                 }
-                if (wait != 0)
+                if (elapsed != 0)
                 {
                     // Intervals per millisecond times 1000; for example 9 intervals over 300 ms
                     // gives 30 fps.
-                    fps = span * 1000.0 / wait;
+                    fps = span * 1000.0 / elapsed;
                 }
             }
             return fps;

@@ -10,20 +10,12 @@ namespace calmeVan {
 
 		protected ZaldaTix.eStField m_StField;
 
-        private ZaldaTix.StFieldUpdateDelegate m_Updated;
-        public event ZaldaTix.StFieldUpdateDelegate Updated {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add {
-                m_Updated = (ZaldaTix.StFieldUpdateDelegate)System.Delegate.Combine(m_Updated, value);
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove {
-                m_Updated = (ZaldaTix.StFieldUpdateDelegate)System.Delegate.Remove(m_Updated, value);
-            }
-        }
+        public event ZaldaTix.StFieldUpdateDelegate Updated;
 
         protected override void OnClick(System.EventArgs e) {
             base.OnClick(e);
-            if (m_Updated != null)
-                m_Updated(this, new ZaldaTix.EventArgsStUpdate(m_StField, 0));
+            if (Updated != null)
+                Updated(this, new ZaldaTix.EventArgsStUpdate(m_StField, 0));
         }
 
         #region IStField メンバ
