@@ -32,7 +32,7 @@ namespace SyleTec {
 				StTrg.GetIOPinDirection(hCamera, out v);
 
 				// 対象ピンの方向を返す
-				v >>= (int)pinNo;
+				v >>= pinNo;
 
 				return (v & 0x1);
 			}
@@ -122,7 +122,7 @@ namespace SyleTec {
 				StTrg.GetIOPinPolarity(hCamera, out v);
 
 				// 対象ピンの論理を取得する
-				v >>= (int)pinNo;
+				v >>= pinNo;
 
 				return (v & 0x1);
 			}
@@ -171,7 +171,7 @@ namespace SyleTec {
 				StTrg.GetIOPinStatus(hCamera, out v);
 
 				// 対象ピンのレベルを取得する
-				v >>= (int)pinNo;
+				v >>= pinNo;
 
 				return (v & 0x1);
 			}
@@ -254,7 +254,7 @@ namespace SyleTec {
 				// ソフトウェアトリガーパルス出力状態取得
 				StTrg.GetSwStatus(hCamera, out v);
 
-				v >>= (int)pinNo;
+				v >>= pinNo;
 				return (v & 0x1);
 			}
 		}

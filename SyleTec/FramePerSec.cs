@@ -181,7 +181,7 @@ namespace SyleTec
 				if (0 != diff)
 				{
 					// Example: 29 intervals over 1000 ms gives 29.0 fps.
-					fps = (double)usableDataCnt * 1000 / (double)diff;
+					fps = (double)usableDataCnt * 1000 / diff;
 				}
 
 			}
