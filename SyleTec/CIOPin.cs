@@ -365,16 +365,16 @@ namespace SyleTec {
 					if (triggerTiming_s > 1) {
 						ret = string.Format("{0:N1}s", triggerTiming_s);
 					} else {
-						double val = triggerTiming_s * 1000;
-						if (val > 1) {
-							ret = string.Format("{0:N1}ms", val);
+						double triggerTiming_ms = triggerTiming_s * 1000;
+						if (triggerTiming_ms > 1) {
+							ret = string.Format("{0:N1}ms", triggerTiming_ms);
 						} else {
-							double val2 = val * 1000;
-							if (val2 > 1) {
-								ret = string.Format("{0:N1}us", val2);
+							double triggerTiming_us = triggerTiming_ms * 1000;
+							if (triggerTiming_us > 1) {
+								ret = string.Format("{0:N1}us", triggerTiming_us);
 							} else {
-								double val3 = val2 * 1000;
-								ret = string.Format("{0:N1}ns", val3);
+								double triggerTiming_ns = triggerTiming_us * 1000;
+								ret = string.Format("{0:N1}ns", triggerTiming_ns);
 							}
 						}
 					}
